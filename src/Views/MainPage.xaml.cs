@@ -1,0 +1,12 @@
+using yijing.ViewModels;
+
+namespace yijing.Views;
+
+public partial class MainPage : ContentPage
+{
+    public MainPage()
+    {
+        InitializeComponent();
+        this.BindingContext = new MainPageViewModel();
+    }
+}
