@@ -84,6 +84,13 @@ public class JobTests
     }
 
     [Fact]
+    public void ShowsTheSlipForTheExactTriple()
+    {
+        Assert.Equal("诸葛第1签 中签\r\n\r\n签文： 潜龙伏深渊，鳞角未曾伸。且守寒潭静，风来自有因。\r\n\r\n时机未到，先沉住气充实自己，莫因偶遇而轻动。",
+            Cast("1", "1", "1", null)[13].Text);
+    }
+
+    [Fact]
     public void NumbersAreReducedAndEmptyFieldsCountAsZero()
     {
         // 11 and 13 reduce to 3 and 5, and 14 to 2: the worked example again.
