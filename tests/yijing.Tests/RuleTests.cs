@@ -89,4 +89,18 @@ public class RuleTests
                     Assert.Equal(l[low] != l[low + 3] ? "有应" : "无应", position.HaveFriend());
                 }
     }
+
+    [Fact]
+    public void EachTripleHasOneSlipInIdOrder()
+    {
+        var slips = new ZhuGeQianRepository().AllZhuGeQian;
+        Assert.Equal(Enumerable.Range(1, 384), slips.Select(x => x.Id));
+        Assert.All(slips, x =>
+        {
+            Assert.InRange(x.InNumber, 1, 8);
+            Assert.InRange(x.MoveNumber, 1, 6);
+            Assert.Equal((x.OutNumber - 1) * 48 + (x.InNumber - 1) * 6 + x.MoveNumber, x.Id);
+        });
+        Assert.Equal(384, slips.Select(x => x.Poem).Distinct().Count());
+    }
 }
