@@ -27,7 +27,8 @@ public static class Phone
     {
         var window = Start();
         var mainPage = ((NavigationPage)window.Page).CurrentPage;
-        var entries = mainPage.GetVisualTreeDescendants().OfType<Entry>().ToList();
+        var views = mainPage.GetVisualTreeDescendants();
+        var entries = views.OfType<Entry>().ToList();
         string[] numbers = { outNumber, inNumber, moveNumber };
         for (int i = 0; i < 3; i++)
         {
@@ -35,8 +36,8 @@ public static class Phone
                 entries[i].Text = numbers[i];
         }
         if (topic != null)
-            mainPage.GetVisualTreeDescendants().OfType<Picker>().Single().SelectedIndex = topic.Value - 1;
-        mainPage.GetVisualTreeDescendants().OfType<Button>().Single().SendClicked();
+            views.OfType<Picker>().Single().SelectedIndex = topic.Value - 1;
+        views.OfType<Button>().Single().SendClicked();
         return ((NavigationPage)window.Page).CurrentPage;
     }
 
