@@ -139,7 +139,7 @@ public class CompositeGuaRepository
             ,Name ="泽水困"
             ,OutNumber=2
             ,InNumber=6
-            ,Description="面对非常时期，要用非常手段才能超越，但『非常』不等于毫无限度，必须衡量自己的承受力，并且小心谨慎的使用，如此一来，就算失败也心安理得。"
+            ,Description="『困』是受困、窘迫，就像泽中的水都漏光了，处处受制、有志难伸，说的话也没人相信，这时多说无益，应当守住原则、沉住气，保持乐观的心境，充实自己等待时机，困境终会过去。"
         },
     new CompositeGua {Id="27"
             ,Name ="泽山咸"
