@@ -27,7 +27,7 @@ namespace yijing.Repository
 			_allCareerCompositeGuas = new List<CompositeGua>()
 			{
 				new CompositeGua{Id="11",Name="乾为天",OutNumber=1,InNumber=1,Description="业绩突飞猛进，但小心树大招风。"},
-				new CompositeGua{Id="12",Name="天泽覆",OutNumber=1,InNumber=2,Description="创新会带来很大商机，但过程没有想象中容易。"},
+				new CompositeGua{Id="12",Name="天泽履",OutNumber=1,InNumber=2,Description="创新会带来很大商机，但过程没有想象中容易。"},
 				new CompositeGua{Id="13",Name="天火同人",OutNumber=1,InNumber=3,Description="独资经营不如共同创业，生意兴旺要靠大家投资赞助。"},
 				new CompositeGua{Id="14",Name="天雷无妄",OutNumber=1,InNumber=4,Description="正派经营就好，旁门左道的生意不要碰。"},
 				new CompositeGua{Id="15",Name="天风姤",OutNumber=1,InNumber=5,Description="表面平静，但内部问题却在蔓延。"},

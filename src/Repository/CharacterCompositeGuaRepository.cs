@@ -46,7 +46,7 @@ class CharacterCompositeGuaRepository
         _allCharacterCompositeGuas = new List<CompositeGua>()
         {
                 new CompositeGua() { Id = "11", Name = "乾为天", OutNumber = 1, InNumber = 1, Description = "刚。" },
-                new CompositeGua() { Id = "12", Name = "天泽覆", OutNumber = 1, InNumber = 2, Description = "做事很小心。" },
+                new CompositeGua() { Id = "12", Name = "天泽履", OutNumber = 1, InNumber = 2, Description = "做事很小心。" },
                 new CompositeGua() { Id = "13", Name = "天火同人", OutNumber = 1, InNumber = 3, Description = "容易交到朋友。" },
                 new CompositeGua() { Id = "14", Name = "天雷无妄", OutNumber = 1, InNumber = 4, Description = "无妄之灾多。" },
                 new CompositeGua() { Id = "15", Name = "天风姤", OutNumber = 1, InNumber = 5, Description = "头风，女皇，不长久。" },

@@ -69,7 +69,7 @@ namespace  yijing.Repository
             new CompositeGua()
             {
                 Id = "12",
-                Name = "天泽覆",
+                Name = "天泽履",
                 OutNumber = 1,
                 InNumber = 2,
                 Description = "面对问题一定要当机立断，该停就停、该做就做。"

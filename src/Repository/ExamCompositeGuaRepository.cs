@@ -64,7 +64,7 @@ namespace  yijing.Repository
             new CompositeGua()
             {
                 Id = "12",
-                Name = "天泽覆",
+                Name = "天泽履",
                 OutNumber = 1,
                 InNumber = 2,
                 Description = "这次考试不简单，没有充分准备无法过关。"

@@ -47,7 +47,7 @@ namespace yijing.Repository
             _allFamilyCompositeGuas = new List<CompositeGua>()
             {
                 new CompositeGua(){Id="11",Name="乾为天",OutNumber=1,InNumber=1,Description="不要勉强孩子或另一半去做不喜欢的事，一切顺其自然就好。"},
-                new CompositeGua(){Id="12",Name="天泽覆",OutNumber=1,InNumber=2,Description="长辈以身作则，晩辈见贤思齐，则一切安泰。"},
+                new CompositeGua(){Id="12",Name="天泽履",OutNumber=1,InNumber=2,Description="长辈以身作则，晩辈见贤思齐，则一切安泰。"},
                 new CompositeGua(){Id="13",Name="天火同人",OutNumber=1,InNumber=3,Description="别一意孤行，家人要团结对外才会有力量。"},
                 new CompositeGua(){Id="14",Name="天雷无妄",OutNumber=1,InNumber=4,Description="别想太多，平安就是福。"},
                 new CompositeGua(){Id="15",Name="天风姤",OutNumber=1,InNumber=5,Description="家中女性太过强势，会造成家庭关系紧张。"},

@@ -50,7 +50,7 @@ namespace yijing.Repository
             _allFateCompositeGuas = new List<CompositeGua>()
             {
                 new CompositeGua(){Id="11",Name="乾为天",OutNumber=1,InNumber=1,Description="运势如顺水推舟，水到渠成，当心物极必反，凡事都要知所进退。"},
-                new CompositeGua(){Id="12",Name="天泽覆",OutNumber=1,InNumber=2,Description="前途充满危机，若能小心化解则前景光明。"},
+                new CompositeGua(){Id="12",Name="天泽履",OutNumber=1,InNumber=2,Description="前途充满危机，若能小心化解则前景光明。"},
                 new CompositeGua(){Id="13",Name="天火同人",OutNumber=1,InNumber=3,Description="一切都在转好之中，但全体的运势会比个人强很多。"},
                 new CompositeGua(){Id="14",Name="天雷无妄",OutNumber=1,InNumber=4,Description="安分守己，凡事不妄为，不做非分之想就能平安。"},
                 new CompositeGua(){Id="15",Name="天风姤",OutNumber=1,InNumber=5,Description="不可预期的事随时发生，运势多变。"},

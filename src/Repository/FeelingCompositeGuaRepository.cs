@@ -52,7 +52,7 @@ class FeelingCompositeGuaRepository
         _allFeelingCompositeGuas = new List<CompositeGua>()
         {
             new CompositeGua { Id = "11", Name = "乾为天", OutNumber = 1, InNumber = 1, Description = "顺其自然的发展反而会得到最好的结果。" },
-            new CompositeGua { Id = "12", Name = "天泽覆", OutNumber = 1, InNumber = 2, Description = "对方的个性比较强势，必须以柔克刚。" },
+            new CompositeGua { Id = "12", Name = "天泽履", OutNumber = 1, InNumber = 2, Description = "对方的个性比较强势，必须以柔克刚。" },
             new CompositeGua { Id = "13", Name = "天火同人", OutNumber = 1, InNumber = 3, Description = "占有欲不要太强，反而能够得到对方的认同。" },
             new CompositeGua { Id = "14", Name = "天雷无妄", OutNumber = 1, InNumber = 4, Description = "真情对待不一定会有相对的回报，要有心理准备。" },
             new CompositeGua { Id = "15", Name = "天风姤", OutNumber = 1, InNumber = 5, Description = "阴柔征服刚阳之象，女性会取得主导权。" },

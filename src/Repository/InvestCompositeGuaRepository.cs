@@ -52,7 +52,7 @@ class InvestCompositeGuaRepository
         _allInvestCompositeGuas = new List<CompositeGua>()
         {
             new CompositeGua { Id = "11", Name = "乾为天", OutNumber = 1, InNumber = 1, Description = "获利已达顶峰，该是获利了结的时候，否则恐将被套牢。" },
-            new CompositeGua { Id = "12", Name = "天泽覆", OutNumber = 1, InNumber = 2, Description = "慎选投资标的很重要，不是大好就是大坏。" },
+            new CompositeGua { Id = "12", Name = "天泽履", OutNumber = 1, InNumber = 2, Description = "慎选投资标的很重要，不是大好就是大坏。" },
             new CompositeGua { Id = "13", Name = "天火同人", OutNumber = 1, InNumber = 3, Description = "能有进账，与他人集资共同投资获利可倍增。" },
             new CompositeGua { Id = "14", Name = "天雷无妄", OutNumber = 1, InNumber = 4, Description = "别看人家赚钱就眼红，当自己下场的时候就开始赔钱。" },
             new CompositeGua { Id = "15", Name = "天风姤", OutNumber = 1, InNumber = 5, Description = "会有突来的投资机会，时间很短暂，赚了就跑。" },

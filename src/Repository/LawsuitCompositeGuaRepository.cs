@@ -50,7 +50,7 @@ namespace yijing.Repository
             {
 
                 new CompositeGua { Id = "11", Name = "乾为天", OutNumber = 1, InNumber = 1, Description = "只要据理力争，自己是站得住脚的。" },
-                new CompositeGua { Id = "12", Name = "天泽覆", OutNumber = 1, InNumber = 2, Description = "对自己不利，能和解就和解。" },
+                new CompositeGua { Id = "12", Name = "天泽履", OutNumber = 1, InNumber = 2, Description = "对自己不利，能和解就和解。" },
                 new CompositeGua { Id = "13", Name = "天火同人", OutNumber = 1, InNumber = 3, Description = "万事以和为贵，缠讼下去反不利，可找人调解。" },
                 new CompositeGua { Id = "14", Name = "天雷无妄", OutNumber = 1, InNumber = 4, Description = "别逞强，该认输就认输，想办法和解吧。" },
                 new CompositeGua { Id = "15", Name = "天风姤", OutNumber = 1, InNumber = 5, Description = "避免恶斗下去，尽量包容，否则会生新事端。" },

@@ -50,7 +50,7 @@ namespace yijing.Repository
             {
 
                 new CompositeGua { Id = "11", Name = "乾为天", OutNumber = 1, InNumber = 1, Description = "财运亨通，有多方才力，不会为钱伤脑筋。" },
-                new CompositeGua { Id = "12", Name = "天泽覆", OutNumber = 1, InNumber = 2, Description = "钱财不会自己上门，要主动去争取。" },
+                new CompositeGua { Id = "12", Name = "天泽履", OutNumber = 1, InNumber = 2, Description = "钱财不会自己上门，要主动去争取。" },
                 new CompositeGua { Id = "13", Name = "天火同人", OutNumber = 1, InNumber = 3, Description = "财运渐入佳境，有越来越旺的趋势。" },
                 new CompositeGua { Id = "14", Name = "天雷无妄", OutNumber = 1, InNumber = 4, Description = "只要不乱投资，不胡乱挥霍，财库还算守得住。" },
                 new CompositeGua { Id = "15", Name = "天风姤", OutNumber = 1, InNumber = 5, Description = "有意外的收入或资出，财运不稳定。" },

@@ -59,7 +59,7 @@ namespace yijing.Repository
             {
                 new CompositeGua(){ Id = "11", Name = "乾为天", OutNumber = 1, InNumber = 1,
                     Description = "决策要秉持众议，一意孤行只会得到反效果。"},
-                new CompositeGua(){ Id = "12", Name = "天泽覆", OutNumber = 1, InNumber = 2,
+                new CompositeGua(){ Id = "12", Name = "天泽履", OutNumber = 1, InNumber = 2,
                     Description = "光说不练没有用，要实际去实行才能见到效果。"},
                 new CompositeGua(){ Id = "13", Name = "天火同人", OutNumber = 1, InNumber = 3,
                     Description = "放下身段，能与员工打成一片才能凝聚力量，为共同目标努力。"},

@@ -55,7 +55,7 @@ namespace yijing.Repository
             {
                 new CompositeGua(){ Id = "11", Name = "乾为天", OutNumber = 1, InNumber = 1,
                     Description = "夫妻关系还算圆满，但仍应多一点宽容。"},
-                new CompositeGua(){ Id = "12", Name = "天泽覆", OutNumber = 1, InNumber = 2,
+                new CompositeGua(){ Id = "12", Name = "天泽履", OutNumber = 1, InNumber = 2,
                     Description = "出现重大的考验，必须坦然面对并委婉的处置。"},
                 new CompositeGua(){ Id = "13", Name = "天火同人", OutNumber = 1, InNumber = 3,
                     Description = "能同甘苦，共患难，是人人称羡的佳偶。"},

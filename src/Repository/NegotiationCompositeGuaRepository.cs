@@ -39,7 +39,7 @@ namespace yijing.Repository
             // 乾
             _allNegotiationCompositeGuas=new List<CompositeGua>(){
                 new CompositeGua(){Id = "11" , Name="乾为天",OutNumber = 1,InNumber = 1,Description = "大家都各执己见，谁也不让谁，但有共识就能顺利解决。"},
-                new CompositeGua(){Id = "12" , Name="天泽覆",OutNumber = 1,InNumber = 2,Description = "对方的态度强硬，放低姿态以寻求妥协。"},
+                new CompositeGua(){Id = "12" , Name="天泽履",OutNumber = 1,InNumber = 2,Description = "对方的态度强硬，放低姿态以寻求妥协。"},
                 new CompositeGua(){Id = "13" , Name="天火同人",OutNumber = 1,InNumber = 3,Description = "一开始对方的态度较强硬，但只要表现出诚意事情很容易解决。"},
                 new CompositeGua(){Id = "14" , Name="天雷无妄",OutNumber = 1,InNumber = 4,Description = "不需尔虞我诈，只要将自己的诚意表现出来就好。"},
                 new CompositeGua(){Id = "15" , Name="天风姤",OutNumber = 1,InNumber = 5,Description = "看似合理的条件其实暗藏玄机，要仔细分辨。"},

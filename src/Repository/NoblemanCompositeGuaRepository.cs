@@ -39,7 +39,7 @@ namespace yijing.Repository
             // 乾
             _allNoblemanCompositeGuas=new List<CompositeGua>(){
                 new CompositeGua(){Id = "11" , Name="乾为天",OutNumber = 1,InNumber = 1,Description = "贵人明现，男性长官或长辈是贵人。"},
-                new CompositeGua(){Id = "12" , Name="天泽覆",OutNumber = 1,InNumber = 2,Description = "贵人不明，目前只能靠自己。"},
+                new CompositeGua(){Id = "12" , Name="天泽履",OutNumber = 1,InNumber = 2,Description = "贵人不明，目前只能靠自己。"},
                 new CompositeGua(){Id = "13" , Name="天火同人",OutNumber = 1,InNumber = 3,Description = "贵人明现，就在身旁的同事与朋友间。"},
                 new CompositeGua(){Id = "14" , Name="天雷无妄",OutNumber = 1,InNumber = 4,Description = "贵人不明，缺乏外援。"},
                 new CompositeGua(){Id = "15" , Name="天风姤",OutNumber = 1,InNumber = 5,Description = "是不期而遇的陌生人。"},

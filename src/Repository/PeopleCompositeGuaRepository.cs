@@ -60,7 +60,7 @@ namespace yijing.Repository
                 new Models.CompositeGua
                     {   
                         Id = "12",
-                        Name = "天泽覆",
+                        Name = "天泽履",
                         OutNumber = 1,
                         InNumber = 2,
                         Description = "知人知面不知心，人际交往宜谨慎，免遭朋友拖累。"

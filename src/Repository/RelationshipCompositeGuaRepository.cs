@@ -52,7 +52,7 @@ namespace yijing.Repository
                 new Models.CompositeGua
                     {   
                         Id = "12",
-                        Name = "天泽覆",
+                        Name = "天泽履",
                         OutNumber = 1,
                         InNumber = 2,
                         Description = "不要心急，先摸清楚对方底细再考虑结婚。"

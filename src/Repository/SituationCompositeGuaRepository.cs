@@ -52,7 +52,7 @@ namespace yijing.Repository
 			// 動態
 			_allSituationCompositeGuas = new List<CompositeGua>() {
 new CompositeGua() { Id = "11", Name = "乾为天", OutNumber = 1, InNumber = 1, Description = "一切都能如预期的发展，但最好适可而止。" },
-new CompositeGua() { Id = "12", Name = "天泽覆", OutNumber = 1, InNumber = 2, Description = "像走在独木桥上，只能亦步亦趋，一失足成千古恨。" },
+new CompositeGua() { Id = "12", Name = "天泽履", OutNumber = 1, InNumber = 2, Description = "像走在独木桥上，只能亦步亦趋，一失足成千古恨。" },
 new CompositeGua() { Id = "13", Name = "天火同人", OutNumber = 1, InNumber = 3, Description = "只要有人肯出面协助，事情自然可以迎刃而解。" },
 new CompositeGua() { Id = "14", Name = "天雷无妄", OutNumber = 1, InNumber = 4, Description = "有太多的诱惑让你分心，一定要坚守自己的原则。" },
 new CompositeGua() { Id = "15", Name = "天风姤", OutNumber = 1, InNumber = 5, Description = "事情的发展并非自己所期望。" },

@@ -51,7 +51,7 @@ namespace yijing.Repository
 			// 出遊
 			_allTravelCompositeGuas = new List<CompositeGua>() {
 new CompositeGua() { Id = "11", Name = "乾为天", OutNumber = 1, InNumber = 1, Description = "不宜单独前往，宜找个伴一起上路，能有个照应。" },
-new CompositeGua() { Id = "12", Name = "天泽覆", OutNumber = 1, InNumber = 2, Description = "路途充满凶险，应处处当心。" },
+new CompositeGua() { Id = "12", Name = "天泽履", OutNumber = 1, InNumber = 2, Description = "路途充满凶险，应处处当心。" },
 new CompositeGua() { Id = "13", Name = "天火同人", OutNumber = 1, InNumber = 3, Description = "结伴同行，旅途更加愉快，且能得到外地朋友的资助。" },
 new CompositeGua() { Id = "14", Name = "天雷无妄", OutNumber = 1, InNumber = 4, Description = "没必要就取消，免遭无妄之灾。" },
 new CompositeGua() { Id = "15", Name = "天风姤", OutNumber = 1, InNumber = 5, Description = "出外会有认识异性的机会。" },

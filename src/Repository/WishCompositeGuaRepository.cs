@@ -49,7 +49,7 @@ namespace yijing.Repository
             _allWishCompositeGuas = new List<CompositeGua>
             {
                 new CompositeGua { Id = "11", Name = "乾为天", OutNumber = 1, InNumber = 1, Description = "不用强求就能如愿，心急反而坏事。"},
-                new CompositeGua { Id = "12", Name = "天泽覆", OutNumber = 1, InNumber = 2, Description = "光是空想而不去实践，心愿很难达成。"},
+                new CompositeGua { Id = "12", Name = "天泽履", OutNumber = 1, InNumber = 2, Description = "光是空想而不去实践，心愿很难达成。"},
                 new CompositeGua { Id = "13", Name = "天火同人", OutNumber = 1, InNumber = 3, Description = "只要出发点是为公而不为私，愿望皆可实现。"},
                 new CompositeGua { Id = "14", Name = "天雷无妄", OutNumber = 1, InNumber = 4, Description = "一切都只是痴心妄想，不会实现。"},
                 new CompositeGua { Id = "15", Name = "天风姤", OutNumber = 1, InNumber = 5, Description = "事情会意外生变，无法如愿。"},

@@ -47,7 +47,7 @@ namespace yijing.Repository
             _allWorkCompositeGuas = new List<CompositeGua>
             {
                 new CompositeGua { Id = "11", Name = "乾为天", OutNumber = 1, InNumber = 1, Description = "在现任工作中能得到长官提拔，想转换跑道亦是好时机。"},
-                new CompositeGua { Id = "12", Name = "天泽覆", OutNumber = 1, InNumber = 2, Description = "以保住现有工作为优先，要换工作需再等等。"},
+                new CompositeGua { Id = "12", Name = "天泽履", OutNumber = 1, InNumber = 2, Description = "以保住现有工作为优先，要换工作需再等等。"},
                 new CompositeGua { Id = "13", Name = "天火同人", OutNumber = 1, InNumber = 3, Description = "团队合作效率高，能受益于同事间的彼此协助，别做独行侠。"},
                 new CompositeGua { Id = "14", Name = "天雷无妄", OutNumber = 1, InNumber = 4, Description = "想换工作，但还不是时候，会越换越差。"},
                 new CompositeGua { Id = "15", Name = "天风姤", OutNumber = 1, InNumber = 5, Description = "做好自己的工作就好，别淌他人混水。"},
