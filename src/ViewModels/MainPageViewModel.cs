@@ -87,29 +87,29 @@ namespace yijing.ViewModels
         }
 
         /// <summary>
-        /// Maps non-negative input to 1..8, with 8 in place of 0. For example, 17 gives 1, 16 gives
-        /// 8, and 0 gives 8.
+        /// Maps input to 1..8, with 8 in place of 0. For example, 17 gives 1, 16 gives 8, 0 gives 8
+        /// and -5 gives 3.
         /// </summary>
         private int GetMod8(int Num)
         {
             int Reminder = Num % 8;
-            if (Reminder == 0)
+            if (Reminder <= 0)
             {
-                Reminder = 8;
+                Reminder += 8;
             }
             return Reminder;
         }
 
         /// <summary>
-        /// Maps non-negative input to 1..6, with 6 in place of 0. For example, 7 gives 1 and 12
-        /// gives 6.
+        /// Maps input to 1..6, with 6 in place of 0. For example, 7 gives 1, 12 gives 6 and -4
+        /// gives 2.
         /// </summary>
         private int GetMod6(int Num)
         {
             int Reminder = Num % 6;
-            if (Reminder == 0)
+            if (Reminder <= 0)
             {
-                Reminder = 6;
+                Reminder += 6;
             }
             return Reminder;
         }

@@ -50,6 +50,7 @@ public class JobTests
         Assert.StartsWith("火风鼎: 『鼎』", reading);
         InOrder(reading, "【运势】", "【困惑】", "【贵人】", "【事况】", "【心愿】", "【人际】", "泽天夬: ", "火山旅: ");
         Assert.DoesNotContain("【工作】", reading);
+        Assert.StartsWith("泽水困: 『困』", Cast("2", "6", "1", null)[12].Text);
     }
 
     [Fact]
@@ -97,5 +98,7 @@ public class JobTests
         Assert.Equal(new[] { "火风鼎", "泽天夬", "火山旅" }, Cast("11", "13", "14", null).Skip(6).Take(3).Select(x => x.Text));
         // Empty and non-numeric fields are 0, so 8, 8 and 6.
         Assert.Equal(new[] { "坤为地", "坤为地", "山地剥" }, Cast("", "x", "", null).Skip(6).Take(3).Select(x => x.Text));
+        // Negative numbers reduce into the same ranges: -5, -3 and -4 give 3, 5 and 2.
+        Assert.Equal(new[] { "火风鼎", "泽天夬", "火山旅" }, Cast("-5", "-3", "-4", null).Skip(6).Take(3).Select(x => x.Text));
     }
 }
