@@ -39,10 +39,8 @@ namespace yijing.Services
         /// </summary>
         internal string InPlace()
         {
-            var OutXX = 0;
-            // This local shadows the InNum property, so the property is read only through
-            // this.InNum.
-            var InNum = 0;
+            var linePosition = 0;
+            var guaNumber = 0;
             var result = true;
             string InValue = "当位";
             var NotInValue = "不当位";
@@ -51,20 +49,20 @@ namespace yijing.Services
             // inside it.
             if (MoveNum <= 3)
             {
-                InNum = this.InNum;
-                OutXX = MoveNum;
+                guaNumber = this.InNum;
+                linePosition = MoveNum;
             }
             else
             {
-                InNum = this.OutNum;
-                OutXX = MoveNum - 3;
+                guaNumber = this.OutNum;
+                linePosition = MoveNum - 3;
             }
 
             // For each trigram, the table gives the result for inner positions. A trigram number
             // outside 1-8, or a position outside 1-3, leaves result at its initial true.
-            if (InNum == 1)
+            if (guaNumber == 1)
             {
-                switch (OutXX)
+                switch (linePosition)
                 {
                     case 1:
                     case 3: result = true;
@@ -73,9 +71,9 @@ namespace yijing.Services
                         break;
                 }
             }
-            else if (InNum == 2)
+            else if (guaNumber == 2)
             {
-                switch (OutXX)
+                switch (linePosition)
                 {
                     case 1: result = true;
                         break;
@@ -84,13 +82,13 @@ namespace yijing.Services
                         break;
                 }
             }
-            else if (InNum == 3)
+            else if (guaNumber == 3)
             {
                 result = true;
             }
-            else if (InNum == 4)
+            else if (guaNumber == 4)
             {
-                switch (OutXX)
+                switch (linePosition)
                 {
                     case 1:
                     case 2: result = true;
@@ -99,9 +97,9 @@ namespace yijing.Services
                         break;
                 }
             }
-            else if (InNum == 5)
+            else if (guaNumber == 5)
             {
-                switch (OutXX)
+                switch (linePosition)
                 {
                     case 1:
                     case 2: result = false;
@@ -110,13 +108,13 @@ namespace yijing.Services
                         break;
                 }
             }
-            else if (InNum == 6)
+            else if (guaNumber == 6)
             {
                 result = false;
             }
-            else if (InNum == 7)
+            else if (guaNumber == 7)
             {
-                switch (OutXX)
+                switch (linePosition)
                 {
                     case 1: result = false;
                         break;
@@ -125,9 +123,9 @@ namespace yijing.Services
                         break;
                 }
             }
-            else if (InNum == 8)
+            else if (guaNumber == 8)
             {
-                switch (OutXX)
+                switch (linePosition)
                 {
                     case 2: result = true;
                         break;
@@ -162,8 +160,7 @@ namespace yijing.Services
         {
             string inmiddle = "得中";
             string notInmiddle = "不得中";
-            int ytonum = this.MoveNum;
-            switch (ytonum)
+            switch (this.MoveNum)
             {
                 case 2:
                 case 5:
