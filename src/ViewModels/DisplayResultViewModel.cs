@@ -80,13 +80,13 @@ namespace yijing.ViewModels
         /// </summary>
         private void DisplayZhuGeInfo()
         {
-            GetZhuGeQianServices servie = new GetZhuGeQianServices()
+            GetZhuGeQianServices service = new GetZhuGeQianServices()
             {
                 GuaOutNumber=_outNumber,
                 GuaInNumber=_inNumber,
                 MoveNumber=_moveNumber
             };
-            ZhuGeInfo = servie.ZhuGeResult();
+            ZhuGeInfo = service.ZhuGeResult();
         }
 
         private void DisplayGuaExplainInfo()
@@ -306,24 +306,24 @@ namespace yijing.ViewModels
 
         private void DisplayGuaName()
         {
-            GetGuaInfoServices infoServie = new GetGuaInfoServices()
+            GetGuaInfoServices infoService = new GetGuaInfoServices()
             {
                 GuaOutNumber = _outNumber,
                 GuaInNumber = _inNumber
             };
             // The same instance is reused for all three names. Each Name() call must stay right
             // after its own pair of assignments, or it returns another hexagram's name.
-            MainGuaName = infoServie.Name();
+            MainGuaName = infoService.Name();
 
             FuGuaGeneratorServices FuGen = new FuGuaGeneratorServices();
-            infoServie.GuaOutNumber = FuGen.FuGuaOutNumber(_outNumber, _inNumber);
-            infoServie.GuaInNumber = FuGen.FuGuaInNumber(_outNumber, _inNumber);
-            FuGuaName = infoServie.Name();
+            infoService.GuaOutNumber = FuGen.FuGuaOutNumber(_outNumber, _inNumber);
+            infoService.GuaInNumber = FuGen.FuGuaInNumber(_outNumber, _inNumber);
+            FuGuaName = infoService.Name();
 
             ZhiGuaGeneratorServices ZhiGen = new ZhiGuaGeneratorServices();
-            infoServie.GuaOutNumber = ZhiGen.ZhiGuaOutNumber(_outNumber,_moveNumber);
-            infoServie.GuaInNumber = ZhiGen.ZhiGuaInNumber(_inNumber,_moveNumber);
-            ZhiGuaName = infoServie.Name();
+            infoService.GuaOutNumber = ZhiGen.ZhiGuaOutNumber(_outNumber,_moveNumber);
+            infoService.GuaInNumber = ZhiGen.ZhiGuaInNumber(_inNumber,_moveNumber);
+            ZhiGuaName = infoService.Name();
 
         }
 
@@ -370,7 +370,7 @@ namespace yijing.ViewModels
 
        
         /// <summary>
-        /// 實作INotifPropChange
+        /// 實作INotifyPropertyChanged
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged;
         protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));

@@ -72,7 +72,7 @@ namespace yijing.ViewModels
         }
 
         /// <summary>
-        /// 實作INotifPropChange
+        /// 實作INotifyPropertyChanged
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged;
         protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
@@ -81,9 +81,9 @@ namespace yijing.ViewModels
         private void NavigateTo(object obj)
         {
             // With no topic selected, index 1 is passed.
-            int selectedPrintQuantity = SelectedQuestionCategory?.Index ?? 1;
+            int selectedCategoryIndex = SelectedQuestionCategory?.Index ?? 1;
             Application.Current.MainPage.Navigation.PushAsync(new DisplayResult(GetMod8(_predictionOutNumber),GetMod8(_predictionInNumber),
-                                                                                GetMod6(_predictionMoveNumber), selectedPrintQuantity));
+                                                                                GetMod6(_predictionMoveNumber), selectedCategoryIndex));
         }
 
         /// <summary>
@@ -92,12 +92,12 @@ namespace yijing.ViewModels
         /// </summary>
         private int GetMod8(int Num)
         {
-            int Reminder = Num % 8;
-            if (Reminder <= 0)
+            int Remainder = Num % 8;
+            if (Remainder <= 0)
             {
-                Reminder += 8;
+                Remainder += 8;
             }
-            return Reminder;
+            return Remainder;
         }
 
         /// <summary>
@@ -106,12 +106,12 @@ namespace yijing.ViewModels
         /// </summary>
         private int GetMod6(int Num)
         {
-            int Reminder = Num % 6;
-            if (Reminder <= 0)
+            int Remainder = Num % 6;
+            if (Remainder <= 0)
             {
-                Reminder += 6;
+                Remainder += 6;
             }
-            return Reminder;
+            return Remainder;
         }
     }
     
