@@ -13,11 +13,10 @@ public class GetZhuGeQianServices
     //获取诸葛神签的结果
     internal string ZhuGeResult()
     {
-        var zhuge = new ZhuGeQian();
         var zhugeRepo = new ZhuGeQianRepository();
         // This needs an exact match on all three numbers. The first match wins if there are
         // duplicates.
-        zhuge = zhugeRepo.AllZhuGeQian.Find(x => x.OutNumber == GuaOutNumber 
+        var zhuge = zhugeRepo.AllZhuGeQian.Find(x => x.OutNumber == GuaOutNumber 
         && x.InNumber == GuaInNumber
         && x.MoveNumber == MoveNumber);
         // When no entry matches, the method returns an empty string instead of null.

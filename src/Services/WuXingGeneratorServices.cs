@@ -76,30 +76,30 @@ namespace yijing.Services
         public string GetWuXingBackgroundColor(int GuaNumber)
         {
             // Out-of-range numbers keep the white default.
-            Color ULColor = Colors.White;
+            Color BackgroundColor = Colors.White;
 
             if ((GuaNumber == 1)|| (GuaNumber == 2))
             {
-                ULColor = Colors.White;
+                BackgroundColor = Colors.White;
             }
             else if (GuaNumber == 3)
             {
-                ULColor = Colors.Red;
+                BackgroundColor = Colors.Red;
             }
             else if ((GuaNumber == 4) || (GuaNumber == 5))
             {
-                ULColor = Colors.Green;
+                BackgroundColor = Colors.Green;
             }
             else if (GuaNumber == 6)
             {
-                ULColor = Colors.Black;
+                BackgroundColor = Colors.Black;
             }
             else if ((GuaNumber == 7) || (GuaNumber == 8))
             {
-                ULColor = Colors.Yellow;
+                BackgroundColor = Colors.Yellow;
             }
 
-            return ToHex(ULColor);
+            return ToHex(BackgroundColor);
         }
         /// <summary>
         /// Channels are 0-1 floats scaled to 0-255 and truncated, and alpha is dropped. Example:

@@ -22,11 +22,11 @@ namespace yijing.Services
 
             if (moveNumber <= 3)
             {
-                filename = filename + "" + outNumber.ToString() + 0 + filename + ".png";
+                filename = filename + outNumber.ToString() + 0 + filename + ".png";
             }
             else
             {
-                filename = filename + "" + outNumber.ToString() + (moveNumber-3).ToString() + filename + ".png";
+                filename = filename + outNumber.ToString() + (moveNumber-3).ToString() + filename + ".png";
             }
 
             return filename;
@@ -36,21 +36,21 @@ namespace yijing.Services
         /// Uses the same groups as the element mapping. 7, 8 and any other number fall through to
         /// "e".
         /// </summary>
-        private string GetFilePreFix(int outNumber)
+        private string GetFilePreFix(int guaNumber)
         {
-            if (outNumber == 1||outNumber==2)
+            if (guaNumber == 1||guaNumber==2)
             {
                 return "a";
             }
-            else if (outNumber ==3)
+            else if (guaNumber ==3)
             {
                 return "d";
             }
-            else if (outNumber == 4 || outNumber == 5)
+            else if (guaNumber == 4 || guaNumber == 5)
             {
                 return "b";
             }
-            else if (outNumber == 6)
+            else if (guaNumber == 6)
             {
                 return "c";
             }
@@ -68,11 +68,11 @@ namespace yijing.Services
 
             if (moveNumber > 3)
             {
-                filename = filename + "" + inNumber.ToString() + 0 + filename + ".png";
+                filename = filename + inNumber.ToString() + 0 + filename + ".png";
             }
             else
             {
-                filename = filename + "" + inNumber.ToString() + moveNumber.ToString() + filename + ".png";
+                filename = filename + inNumber.ToString() + moveNumber.ToString() + filename + ".png";
             }
             return filename;
 
@@ -83,7 +83,7 @@ namespace yijing.Services
         internal string GetGuaImageSource(int guaNumber)
         {
             var filename = GetFilePreFix(guaNumber);
-            filename = filename + "" + guaNumber.ToString() + 0 + filename + ".png";
+            filename = filename + guaNumber.ToString() + 0 + filename + ".png";
             return filename;
         }
 
